@@ -20,7 +20,7 @@ namespace Invector
         }
         void Start()
         {
-
+            _fT = GetComponentInParent<vFootStep>();
         }
 
         /// <summary>
